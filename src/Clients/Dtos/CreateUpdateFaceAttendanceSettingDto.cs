@@ -1,0 +1,32 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+
+namespace Zalvotia.Ics.Face.Clients.Dtos
+{
+    /// <summary>
+    /// 查询模型
+    /// </summary>
+    [Serializable]
+    public class CreateUpdateFaceAttendanceSettingDto
+    {
+        /// <summary>
+        /// 上班打卡时间-第一次
+        /// </summary>
+        public TimeSpan FirstCheckInTime { get; set; }
+
+        /// <summary>
+        /// 下班打卡时间-第一次
+        /// </summary>
+        public TimeSpan FirstCheckOutTime { get; set; }
+
+        /// <summary>
+        /// 上班打开时间-第二次
+        /// </summary>
+        public TimeSpan SecondCheckInTime { get; set; }
+
+        /// <summary>
+        /// 下班打卡时间-第二次
+        /// </summary>
+        public TimeSpan SecondCheckOutTime { get; set; }
+    }
+}

@@ -1,0 +1,33 @@
+using Zalvotia.Ics.Face.Enums;
+using System;
+using Volo.Abp.Application.Dtos;
+
+namespace Zalvotia.Ics.Face.Clients.Dtos
+{
+    /// <summary>
+    /// 终端复制记录
+    /// </summary>
+    [Serializable]
+    public class FaceClientCopyDto : FullAuditedEntityDto<Guid>
+    {
+        /// <summary>
+        /// 名称
+        /// </summary>
+        public string Name { get; set; }
+
+        /// <summary>
+        /// 终端类型
+        /// </summary>
+        public FaceClientType ClientType { get; set; }
+
+        /// <summary>
+        /// 设备编码
+        /// </summary>
+        public string DeviceNo { get; set; }
+
+        /// <summary>
+        /// 迁移到
+        /// </summary>
+        public string ToDeviceNo { get; set; }
+    }
+}
