@@ -1,0 +1,9 @@
+namespace Zalvotia.Ics.Face.Enums
+{
+    /// <summary>
+    /// 健康码
+    /// </summary>
+    public enum FaceHealthCode
+    {
+    }
+}
