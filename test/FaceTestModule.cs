@@ -25,18 +25,14 @@ public class FaceTestModule : AbpModule
 
 public class AttendanceFaceModuleProvider : IFaceModuleProvider
 {
-    public string ModuleCode => "attendance";
+    public virtual string ModuleCode => "attendance";
     public bool ShowGroupList => true;
     public Task<FaceModuleOptionsSettings> GetSettingsAsync() => Task.FromResult(new FaceModuleOptionsSettings());
     public Task<List<Guid>> GetClientGroupIdListAsync() => Task.FromResult(new List<Guid>());
     public Task<List<Guid>> GetClientListAsync() => Task.FromResult(new List<Guid>());
 }
 
-public class AccessFaceModuleProvider : IFaceModuleProvider
+public class AccessFaceModuleProvider : AttendanceFaceModuleProvider
 {
-    public string ModuleCode => "access";
-    public bool ShowGroupList => false;
-    public Task<FaceModuleOptionsSettings> GetSettingsAsync() => Task.FromResult(new FaceModuleOptionsSettings());
-    public Task<List<Guid>> GetClientGroupIdListAsync() => Task.FromResult(new List<Guid>());
-    public Task<List<Guid>> GetClientListAsync() => Task.FromResult(new List<Guid>());
+    public override string ModuleCode => "access";
 }
