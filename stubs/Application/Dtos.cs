@@ -1,10 +1,9 @@
 // Stand-ins for the DTO base classes of ABP's Volo.Abp.Ddd.Application.Contracts, which no registry
-// here serves. Only what this module's contracts use: the types, and the key of an entity DTO.
+// here serves. Only the types that this module's contracts name, without members.
 namespace Volo.Abp.Application.Dtos;
 
 public class EntityDto<TKey>
 {
-    public TKey Id { get; set; }
 }
 
 public class ExtensibleEntityDto<TKey> : EntityDto<TKey>

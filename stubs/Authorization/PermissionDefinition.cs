@@ -9,14 +9,7 @@ namespace Volo.Abp.Authorization.Permissions;
 
 public class PermissionGroupDefinition
 {
-    public string Name { get; }
-
     private readonly List<PermissionDefinition> _permissions = new();
-
-    public PermissionGroupDefinition(string name)
-    {
-        Name = name;
-    }
 
     public PermissionDefinition AddPermission(string name, LocalizableString displayName = null)
     {

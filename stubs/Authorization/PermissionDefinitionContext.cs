@@ -21,7 +21,7 @@ public class PermissionDefinitionContext : IPermissionDefinitionContext
 
     public PermissionGroupDefinition AddGroup(string name, LocalizableString displayName = null)
     {
-        var group = new PermissionGroupDefinition(name);
+        var group = new PermissionGroupDefinition();
         Groups.Add(name, group);
         return group;
     }
