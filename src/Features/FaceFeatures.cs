@@ -8,7 +8,7 @@ namespace Zalvotia.Ics.Face.Features
     public class FaceFeatures
     {
         /// <summary>
-        /// This prefix must match the feature names hard-coded in FacePermissionDefinitionProvider.
+        /// This prefix starts every feature name below.
         /// </summary>
         public const string GroupName = "Ics.Face";
 

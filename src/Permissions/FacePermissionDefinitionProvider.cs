@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using Zalvotia.Ics.Face.Features;
 using Zalvotia.Ics.Face.Localization;
 using Volo.Abp.Authorization.Permissions;
 using Volo.Abp.Features;
@@ -16,13 +17,11 @@ public class FacePermissionDefinitionProvider : PermissionDefinitionProvider
     public override void PostDefine(IPermissionDefinitionContext context)
     {
         // These copy permissions also need the client-copy feature, on top of the module feature.
-        var facePermissions = new[] { FacePermissions.FaceClientCopy.Default, FacePermissions.FaceClientCopy.Create, FacePermissions.FaceClientCopy.Update, FacePermissions.FaceClientCopy.Delete };
+        var faceClientCopyPermissions = new[] { FacePermissions.FaceClientCopy.Default, FacePermissions.FaceClientCopy.Create, FacePermissions.FaceClientCopy.Update, FacePermissions.FaceClientCopy.Delete };
         
-        // These strings must stay equal to FaceFeatures.EnableModule and
-        // FaceFeatures.EnableFaceClientCopy.
-        var faceEnableStateChecker = new FaceEnableSimpleStateChecker("Ics.Face.EnableModule");
+        var faceEnableStateChecker = new FaceEnableSimpleStateChecker(FaceFeatures.EnableModule);
         
-        var faceClientCopyEnableStateChecker = new FaceEnableSimpleStateChecker("Ics.Face.EnableFaceClientCopy");
+        var faceClientCopyEnableStateChecker = new FaceEnableSimpleStateChecker(FaceFeatures.EnableFaceClientCopy);
         
         var permissions = context.GetGroup(FacePermissions.GroupName).GetPermissionsWithChildren();
         // Every permission in the group, children included, is disabled when the module feature is
@@ -30,7 +29,7 @@ public class FacePermissionDefinitionProvider : PermissionDefinitionProvider
         foreach (var permission in permissions)
         {
             permission.StateCheckers.Add(faceEnableStateChecker);
-            if (facePermissions.Contains(permission.Name))
+            if (faceClientCopyPermissions.Contains(permission.Name))
             {
                 permission.StateCheckers.Add(faceClientCopyEnableStateChecker);
             }
