@@ -9,13 +9,13 @@ namespace Zalvotia.Ics.Face.Features
     {
         public override void Define(IFeatureDefinitionContext context)
         {
-            var attendanceGroup = context.AddGroup(FaceFeatures.GroupName, L("Face"));
+            var faceGroup = context.AddGroup(FaceFeatures.GroupName, L("Face"));
 
             // The arguments are: default "False" (off for new tenants), shown as a toggle, visible
             // to clients, and available to the host.
-            attendanceGroup.AddFeature(FaceFeatures.EnableModule, false.ToString(), L("Feature:EnableModule"), L("Feature:EnableModuleDescription"), new ToggleStringValueType(), true, true);
+            faceGroup.AddFeature(FaceFeatures.EnableModule, false.ToString(), L("Feature:EnableModule"), L("Feature:EnableModuleDescription"), new ToggleStringValueType(), true, true);
             
-            attendanceGroup.AddFeature(FaceFeatures.EnableFaceClientCopy, false.ToString(), L("Feature:EnableFaceClientCopy"), L("Feature:EnableFaceClientCopyDescription"), new ToggleStringValueType(), true, true);
+            faceGroup.AddFeature(FaceFeatures.EnableFaceClientCopy, false.ToString(), L("Feature:EnableFaceClientCopy"), L("Feature:EnableFaceClientCopyDescription"), new ToggleStringValueType(), true, true);
         }
 
         private static LocalizableString L(string name)
