@@ -13,7 +13,6 @@ namespace Zalvotia.Ics.Face;
     typeof(FaceDomainSharedModule),
     typeof(AbpDddApplicationContractsModule),
     typeof(AbpAuthorizationModule))]
-[DependsOn(typeof(FaceDomainSharedModule))]
 [DependsOn(typeof(SettingUiApplicationContractsModule))]
 public class FaceApplicationContractsModule : AbpModule
 {
