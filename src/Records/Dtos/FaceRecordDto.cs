@@ -81,8 +81,7 @@ namespace Zalvotia.Ics.Face.Records.Dtos
             {
                 if (!string.IsNullOrEmpty(_idCard) && _idCard.Length > 10)
                 {
-                    var length = _idCard.Length;
-                    return _idCard.Substring(0, length - 4) + "****";
+                    return _idCard.Substring(0, _idCard.Length - 4) + "****";
                 }
                 return _idCard;
             }
@@ -164,6 +163,6 @@ namespace Zalvotia.Ics.Face.Records.Dtos
         /// <summary>
         /// 是否陌生人
         /// </summary>
-        public bool IsStranger => EmployeeId == Guid.Empty || EmployeeId == Guid.Empty;
+        public bool IsStranger => EmployeeId == Guid.Empty;
     }
 }
