@@ -4,9 +4,9 @@ using Volo.Abp.DependencyInjection;
 namespace Zalvotia.Ics.Face.Units;
 
 /// <summary>
-/// Resolves a module provider by name within the current scope.
+/// Resolves a module provider by module code within the current scope.
 /// </summary>
 public interface IFaceModuleOptionsFactory : IScopedDependency
 {
-    IFaceModuleProvider Create(string name);
+    IFaceModuleProvider Create(string moduleCode);
 }
